@@ -1,0 +1,7 @@
+namespace Entities.Variables
+{
+    public static class StaticVariables
+    {
+        public static string URL;
+    }
+}
